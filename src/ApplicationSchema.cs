@@ -1,0 +1,5 @@
+namespace Uno.UI.HotDesign;
+
+internal static class ApplicationSchema
+{
+}

@@ -1,0 +1,3 @@
+namespace Uno.UI.HotDesign;
+
+internal sealed record ElementIdentifierWithPath(ElementIdentifier Id);

@@ -1,0 +1,3 @@
+namespace Uno.UI.HotDesign.Messages;
+
+internal abstract record BaseToolRequestMessage(bool RequestIsFromTool) : HotDesignMessage;

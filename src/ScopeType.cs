@@ -1,0 +1,8 @@
+namespace Uno.UI.HotDesign;
+
+internal enum ScopeType
+{
+	Document,
+	Template,
+	UserControl,
+}

@@ -1,0 +1,6 @@
+namespace Uno.UI.HotDesign.Utils;
+
+internal enum HotDesignStatus
+{
+	Initializing,
+}
