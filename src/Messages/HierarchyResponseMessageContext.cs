@@ -383,13 +383,13 @@ namespace Uno.UI.HotDesign.Messages
             {
                 // A null ObjectCreator is acceptable for arrays, because the array metadata builds
                 // the array from the items it has read.
-                global::System.Text.Json.Serialization.Metadata.JsonCollectionInfoValues<global::Uno.UI.HotDesign.Models.TypeOnlyPropertyValue[]> jsonTypeInfo0 = new()
+                global::System.Text.Json.Serialization.Metadata.JsonCollectionInfoValues<global::Uno.UI.HotDesign.Models.TypeOnlyPropertyValue[]> collectionInfo = new()
                 {
                     ObjectCreator = null,
                     SerializeHandler = TypeOnlyPropertyValueArraySerializeHandler
                 };
 
-                jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateArrayInfo<global::Uno.UI.HotDesign.Models.TypeOnlyPropertyValue>(options, jsonTypeInfo0);
+                jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateArrayInfo<global::Uno.UI.HotDesign.Models.TypeOnlyPropertyValue>(options, collectionInfo);
                 jsonTypeInfo.NumberHandling = null;
             }
 
