@@ -163,16 +163,16 @@ internal static class Serializer
 		}
 	}
 
-	public static void RegisterJsonTypeInfoResolver(IReadOnlyCollection<IJsonTypeInfoResolver> resolver, JsonConverter elementConverter)
+	public static void RegisterJsonTypeInfoResolver(IReadOnlyCollection<IJsonTypeInfoResolver> resolvers, JsonConverter elementConverter)
 	{
 		// Each call replaces any earlier converter rather than adding to it. Passing null reverts
 		// SerializerOptions to having no converter once it is rebuilt.
 		_elementIdentifierConverter = elementConverter;
 		// One extra slot holds the current resolver chain. For example, three registered resolvers
 		// give an array of four.
-		var combined = new IJsonTypeInfoResolver[1 + resolver.Count];
+		var combined = new IJsonTypeInfoResolver[1 + resolvers.Count];
 		int count = 0;
-		foreach (IJsonTypeInfoResolver r in resolver)
+		foreach (IJsonTypeInfoResolver r in resolvers)
 		{
 			combined[count++] = r;
 		}
